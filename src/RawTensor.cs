@@ -4,6 +4,37 @@ namespace c.o
 {
     internal static partial class RawTensor
     {
+        /// <summary>
+        /// Last step of the first chain. It produces the string itself instead of building another
+        /// wrapper.
+        /// </summary>
+        [Serializable]
+        internal sealed class ps : Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>
+        {
+            [System.Diagnostics.DebuggerNonUserCode]
+            internal ps(Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> clo8) { this.clo8 = clo8; }
+            /// <summary>
+            /// Passes the second backend straight to the wrapped function and returns its string
+            /// unchanged.
+            /// </summary>
+            public override string Invoke(DiffSharp.Backend arg80)
+            {
+                return clo8.Invoke(arg80);
+            }
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> clo8;
+        }
+
+        /// <summary>
+        /// Seventh step. It takes the second device.
+        /// </summary>
+        [Serializable]
+        internal sealed partial class pt
+        {
+            [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+            public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> clo7;
+        }
+
         internal sealed partial class pt : Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>
         {
             /// <summary>
