@@ -7,6 +7,81 @@ namespace c.o
 {
     internal static partial class RawTensor
     {
+        /// <summary>
+        /// This is the last link of the third chain. Supplying the second backend runs the
+        /// wrapped function and yields the message string.
+        /// </summary>
+        [Serializable]
+        internal sealed class sq : FSharpFunc<Backend, string>
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public FSharpFunc<Backend, string> clo8;
+            [DebuggerNonUserCode]
+            internal sq(FSharpFunc<Backend, string> clo8)
+            {
+                this.clo8 = clo8;
+            }
+            public override string Invoke(Backend arg80)
+            {
+                return clo8.Invoke(arg80);
+            }
+        }
+
+        /// <summary>
+        /// This link accepts the second device and leaves only the backend.
+        /// </summary>
+        [Serializable]
+        internal sealed class sr : FSharpFunc<Device, FSharpFunc<Backend, string>>
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public FSharpFunc<Device, FSharpFunc<Backend, string>> clo7;
+            [DebuggerNonUserCode]
+            internal sr(FSharpFunc<Device, FSharpFunc<Backend, string>> clo7)
+            {
+                this.clo7 = clo7;
+            }
+            public override FSharpFunc<Backend, string> Invoke(Device arg70)
+            {
+                FSharpFunc<Backend, string> a = clo7.Invoke(arg70);
+                return new RawTensor.sq(a);
+            }
+        }
+
+        /// <summary>
+        /// This link accepts the second element type.
+        /// </summary>
+        [Serializable]
+        internal sealed class ss : FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> clo6;
+            [DebuggerNonUserCode]
+            internal ss(FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> clo6)
+            {
+                this.clo6 = clo6;
+            }
+            public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype arg60)
+            {
+                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(arg60);
+                return new RawTensor.sr(a);
+            }
+        }
+
+        /// <summary>
+        /// This link accepts the second shape.
+        /// </summary>
+        [Serializable]
+        internal sealed partial class st
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> clo5;
+            [DebuggerNonUserCode]
+            internal st(FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> clo5)
+            {
+                this.clo5 = clo5;
+            }
+        }
+
         internal sealed partial class st : FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>
         {
             /// <summary>
