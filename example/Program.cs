@@ -18,6 +18,6 @@ Console.WriteLine("tn: " + new RawTensor.tn(message.Invoke(shape)).Invoke(Dtype.
     .Invoke(empty).Invoke(Dtype.Second).Invoke(Device.Second).Invoke(Backend.Second));
 
 bool x = true, y = false;
-Console.WriteLine($"x = {x}, y = {y}: <: {RawTensor.sy.ago.Invoke(x, y)}, >: {RawTensor.sz.agp.Invoke(x, y)}, <=: {RawTensor.ta.agq.Invoke(x, y)}, >=: {RawTensor.tb.agr.Invoke(x, y)}, ==: {RawTensor.tc.ags.Invoke(x, y)}, !=: {RawTensor.td.agt.Invoke(x, y)}");
-Console.WriteLine($"or: {RawTensor.te.agu.Invoke(x, y)}, and: {RawTensor.tg.agw.Invoke(x, y)}");
-Console.WriteLine($"{int.MaxValue} + 1: {RawTensor.tf.agv.Invoke(int.MaxValue, 1)}");
+Console.WriteLine($"x = {x}, y = {y}: <: {RawTensor.sy.Instance.Invoke(x, y)}, >: {RawTensor.sz.Instance.Invoke(x, y)}, <=: {RawTensor.ta.Instance.Invoke(x, y)}, >=: {RawTensor.tb.Instance.Invoke(x, y)}, ==: {RawTensor.tc.Instance.Invoke(x, y)}, !=: {RawTensor.td.Instance.Invoke(x, y)}");
+Console.WriteLine($"or: {RawTensor.te.Instance.Invoke(x, y)}, and: {RawTensor.tg.Instance.Invoke(x, y)}");
+Console.WriteLine($"{int.MaxValue} + 1: {RawTensor.tf.Instance.Invoke(int.MaxValue, 1)}");

@@ -208,7 +208,7 @@ namespace c.o
             /// The class holds no state, so one shared instance serves every caller and no
             /// allocation is needed per use.
             /// </summary>
-            internal static readonly RawTensor.sy ago = new RawTensor.sy();
+            internal static readonly sy Instance = new sy();
         }
 
         [Serializable]
@@ -227,7 +227,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.sz agp = new RawTensor.sz();
+            internal static readonly sz Instance = new sz();
         }
 
         [Serializable]
@@ -247,7 +247,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.ta agq = new RawTensor.ta();
+            internal static readonly ta Instance = new ta();
         }
 
         [Serializable]
@@ -267,7 +267,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.tb agr = new RawTensor.tb();
+            internal static readonly tb Instance = new tb();
         }
 
         [Serializable]
@@ -285,7 +285,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.tc ags = new RawTensor.tc();
+            internal static readonly tc Instance = new tc();
         }
 
         [Serializable]
@@ -305,7 +305,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.td agt = new RawTensor.td();
+            internal static readonly td Instance = new td();
         }
 
         [Serializable]
@@ -333,7 +333,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.te agu = new RawTensor.te();
+            internal static readonly te Instance = new te();
         }
 
         [Serializable]
@@ -356,7 +356,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.tf agv = new RawTensor.tf();
+            internal static readonly tf Instance = new tf();
         }
 
         [Serializable]
@@ -382,7 +382,7 @@ namespace c.o
             /// <summary>
             /// Stateless, so a single shared instance is reused.
             /// </summary>
-            internal static readonly RawTensor.tg agw = new RawTensor.tg();
+            internal static readonly tg Instance = new tg();
         }
 
         /// <summary>

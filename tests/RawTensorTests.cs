@@ -58,12 +58,12 @@ public class RawTensorTests
         };
         foreach (var r in rows)
         {
-            Assert.Equal(r[2], RawTensor.sy.ago.Invoke(r[0], r[1]));
-            Assert.Equal(r[3], RawTensor.sz.agp.Invoke(r[0], r[1]));
-            Assert.Equal(r[4], RawTensor.ta.agq.Invoke(r[0], r[1]));
-            Assert.Equal(r[5], RawTensor.tb.agr.Invoke(r[0], r[1]));
-            Assert.Equal(r[6], RawTensor.tc.ags.Invoke(r[0], r[1]));
-            Assert.Equal(r[7], RawTensor.td.agt.Invoke(r[0], r[1]));
+            Assert.Equal(r[2], RawTensor.sy.Instance.Invoke(r[0], r[1]));
+            Assert.Equal(r[3], RawTensor.sz.Instance.Invoke(r[0], r[1]));
+            Assert.Equal(r[4], RawTensor.ta.Instance.Invoke(r[0], r[1]));
+            Assert.Equal(r[5], RawTensor.tb.Instance.Invoke(r[0], r[1]));
+            Assert.Equal(r[6], RawTensor.tc.Instance.Invoke(r[0], r[1]));
+            Assert.Equal(r[7], RawTensor.td.Instance.Invoke(r[0], r[1]));
         }
     }
 
@@ -73,16 +73,16 @@ public class RawTensorTests
         foreach (var x in new[] { false, true })
             foreach (var y in new[] { false, true })
             {
-                Assert.Equal(x || y, RawTensor.te.agu.Invoke(x, y));
-                Assert.Equal(x && y, RawTensor.tg.agw.Invoke(x, y));
+                Assert.Equal(x || y, RawTensor.te.Instance.Invoke(x, y));
+                Assert.Equal(x && y, RawTensor.tg.Instance.Invoke(x, y));
             }
     }
 
     [Fact]
     public void IntAddWrapsPastMaxValue()
     {
-        Assert.Equal(5, RawTensor.tf.agv.Invoke(2, 3));
-        Assert.Equal(int.MinValue, RawTensor.tf.agv.Invoke(int.MaxValue, 1));
+        Assert.Equal(5, RawTensor.tf.Instance.Invoke(2, 3));
+        Assert.Equal(int.MinValue, RawTensor.tf.Instance.Invoke(int.MaxValue, 1));
     }
 
     [Fact]
