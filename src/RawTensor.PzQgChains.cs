@@ -17,9 +17,9 @@ namespace c.o
             /// Passes the second backend straight to the wrapped function and returns its string
             /// unchanged.
             /// </summary>
-            public override string Invoke(DiffSharp.Backend arg80)
+            public override string Invoke(DiffSharp.Backend backend)
             {
-                return clo8.Invoke(arg80);
+                return clo8.Invoke(backend);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> clo8;
@@ -47,11 +47,11 @@ namespace c.o
             /// Applies the second device. The string is produced only when the object returned here
             /// is itself invoked with a backend.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> Invoke(DiffSharp.Device arg70)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> Invoke(DiffSharp.Device device)
             {
                 // Same rule as the other steps: the wrapped function runs now, for this device
                 // alone.
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(arg70);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(device);
                 return new c.o.RawTensor.ps(applied);
             }
         }
@@ -67,9 +67,9 @@ namespace c.o
             /// <summary>
             /// Applies the second dtype and returns the wrapper that waits for the second device.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype arg60)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(arg60);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(dtype);
                 return new c.o.RawTensor.pt(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -88,9 +88,9 @@ namespace c.o
             /// <summary>
             /// Applies the second shape and wraps the result so that the second dtype comes next.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] arg50)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] shape)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(arg50);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(shape);
                 return new c.o.RawTensor.pu(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -110,9 +110,9 @@ namespace c.o
             /// Applies the first backend. From this point on, the chain collects the second set of
             /// arguments.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend arg40)
+            public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend backend)
             {
-                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(arg40);
+                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(backend);
                 return new c.o.RawTensor.pv(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -132,9 +132,9 @@ namespace c.o
             /// Applies the first device, then hands over to the wrapper that expects the first
             /// backend.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device arg30)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(arg30);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(device);
                 return new c.o.RawTensor.pw(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -153,9 +153,9 @@ namespace c.o
             /// <summary>
             /// Applies the first dtype and moves the chain on to the first device.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype arg20)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(arg20);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(dtype);
                 return new c.o.RawTensor.px(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -178,12 +178,12 @@ namespace c.o
             /// passed on to the wrapped function as it is, and any exception from that function
             /// reaches the caller before a wrapper is built.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> Invoke(int[] arg10)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> Invoke(int[] shape)
             {
                 // The wrapped function is invoked right away rather than held until the last
                 // argument. Any work it does for this argument therefore happens once per call
                 // here, not once per final string.
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> applied = clo1.Invoke(arg10);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> applied = clo1.Invoke(shape);
                 // A new wrapper is made on every call and clo1 is never changed, so one partly
                 // applied object can be invoked again with other arguments without disturbing
                 // results already handed out.
@@ -214,11 +214,11 @@ namespace c.o
             /// Passes the backend straight to the wrapped function and returns its string
             /// unchanged. This wrapper adds no formatting and no checks of its own.
             /// </summary>
-            public override string Invoke(DiffSharp.Backend arg80)
+            public override string Invoke(DiffSharp.Backend backend)
             {
                 // Exceptions from the wrapped function are not caught, so a failure while the text
                 // is built reaches whoever supplied the final backend.
-                return clo8.Invoke(arg80);
+                return clo8.Invoke(backend);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> clo8;
@@ -237,9 +237,9 @@ namespace c.o
             /// Applies the device and wraps what remains in qa, so the final backend goes through
             /// one more wrapper before the string is made.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> Invoke(DiffSharp.Device arg70)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(arg70);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(device);
                 return new c.o.RawTensor.qa(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -257,9 +257,9 @@ namespace c.o
             /// <summary>
             /// Applies the dtype and returns qb, which waits for the second device.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype arg60)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(arg60);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(dtype);
                 return new c.o.RawTensor.qb(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -278,9 +278,9 @@ namespace c.o
             /// <summary>
             /// Applies the shape, then the chain waits for the second dtype.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] arg50)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] shape)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(arg50);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(shape);
                 return new c.o.RawTensor.qc(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -298,9 +298,9 @@ namespace c.o
             /// <summary>
             /// Applies the backend. The next step, qd, expects the second shape.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend arg40)
+            public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend backend)
             {
-                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(arg40);
+                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(backend);
                 return new c.o.RawTensor.qd(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -318,9 +318,9 @@ namespace c.o
             /// <summary>
             /// Applies the device and moves on to the backend step in qe.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device arg30)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(arg30);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(device);
                 return new c.o.RawTensor.qe(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -341,9 +341,9 @@ namespace c.o
             /// Applies a dtype and passes the result on to qf. As in the first chain, each call
             /// builds a fresh wrapper and clo2 stays unchanged.
             /// </summary>
-            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype arg20)
+            public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(arg20);
+                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(dtype);
                 return new c.o.RawTensor.qf(applied);
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -21,9 +21,9 @@ namespace c.o
             {
                 this.clo8 = clo8;
             }
-            public override string Invoke(Backend arg80)
+            public override string Invoke(Backend backend)
             {
-                return clo8.Invoke(arg80);
+                return clo8.Invoke(backend);
             }
         }
 
@@ -40,9 +40,9 @@ namespace c.o
             {
                 this.clo7 = clo7;
             }
-            public override FSharpFunc<Backend, string> Invoke(Device arg70)
+            public override FSharpFunc<Backend, string> Invoke(Device device)
             {
-                FSharpFunc<Backend, string> a = clo7.Invoke(arg70);
+                FSharpFunc<Backend, string> a = clo7.Invoke(device);
                 return new RawTensor.sq(a);
             }
         }
@@ -60,9 +60,9 @@ namespace c.o
             {
                 this.clo6 = clo6;
             }
-            public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype arg60)
+            public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(arg60);
+                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(dtype);
                 return new RawTensor.sr(a);
             }
         }
@@ -88,9 +88,9 @@ namespace c.o
             /// This applies the second shape and passes the rest on to the next link. The result
             /// still needs Dtype, Device and Backend.
             /// </summary>
-            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] arg50)
+            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] shape)
             {
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(arg50);
+                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(shape);
                 return new RawTensor.ss(a);
             }
         }
@@ -117,9 +117,9 @@ namespace c.o
             {
                 this.clo4 = clo4;
             }
-            public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend arg40)
+            public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend backend)
             {
-                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(arg40);
+                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(backend);
                 return new RawTensor.st(a);
             }
         }
@@ -137,9 +137,9 @@ namespace c.o
             {
                 this.clo3 = clo3;
             }
-            public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device arg30)
+            public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device device)
             {
-                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(arg30);
+                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(device);
                 return new RawTensor.su(a);
             }
         }
@@ -157,9 +157,9 @@ namespace c.o
             {
                 this.clo2 = clo2;
             }
-            public override FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> Invoke(Dtype arg20)
+            public override FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(arg20);
+                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(dtype);
                 return new RawTensor.sv(a);
             }
         }
@@ -181,11 +181,11 @@ namespace c.o
             {
                 this.clo1 = clo1;
             }
-            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> Invoke(int[] arg10)
+            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> Invoke(int[] shape)
             {
                 // Applying the shape here only narrows the wrapped function. The string is not
                 // built until the last Backend is supplied.
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> a = clo1.Invoke(arg10);
+                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> a = clo1.Invoke(shape);
                 return new RawTensor.sw(a);
             }
         }
@@ -403,11 +403,11 @@ namespace c.o
             {
                 this.clo8 = clo8;
             }
-            public override string Invoke(Backend arg80)
+            public override string Invoke(Backend backend)
             {
                 // The call is forwarded without change, so any exception thrown while building the
                 // message comes straight from the wrapped function.
-                return clo8.Invoke(arg80);
+                return clo8.Invoke(backend);
             }
         }
 
@@ -424,9 +424,9 @@ namespace c.o
             {
                 this.clo7 = clo7;
             }
-            public override FSharpFunc<Backend, string> Invoke(Device arg70)
+            public override FSharpFunc<Backend, string> Invoke(Device device)
             {
-                FSharpFunc<Backend, string> a = clo7.Invoke(arg70);
+                FSharpFunc<Backend, string> a = clo7.Invoke(device);
                 return new RawTensor.th(a);
             }
         }
@@ -444,9 +444,9 @@ namespace c.o
             {
                 this.clo6 = clo6;
             }
-            public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype arg60)
+            public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(arg60);
+                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(dtype);
                 return new RawTensor.ti(a);
             }
         }
@@ -464,9 +464,9 @@ namespace c.o
             {
                 this.clo5 = clo5;
             }
-            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] arg50)
+            public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] shape)
             {
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(arg50);
+                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(shape);
                 return new RawTensor.tj(a);
             }
         }
@@ -484,9 +484,9 @@ namespace c.o
             {
                 this.clo4 = clo4;
             }
-            public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend arg40)
+            public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend backend)
             {
-                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(arg40);
+                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(backend);
                 return new RawTensor.tk(a);
             }
         }
@@ -504,9 +504,9 @@ namespace c.o
             {
                 this.clo3 = clo3;
             }
-            public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device arg30)
+            public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device device)
             {
-                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(arg30);
+                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(device);
                 return new RawTensor.tl(a);
             }
         }
@@ -526,11 +526,11 @@ namespace c.o
             {
                 this.clo2 = clo2;
             }
-            public override FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> Invoke(Dtype arg20)
+            public override FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> Invoke(Dtype dtype)
             {
                 // The wrapper type changes at every step to match the one fewer argument that
                 // remains. Reordering these links would break the typed nesting.
-                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(arg20);
+                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(dtype);
                 return new RawTensor.tm(a);
             }
         }
