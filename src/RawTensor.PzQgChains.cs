@@ -51,8 +51,7 @@ namespace c.o
             {
                 // Same rule as the other steps: the wrapped function runs now, for this device
                 // alone.
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(device);
-                return new c.o.RawTensor.ps(applied);
+                return new ps(clo7.Invoke(device));
             }
         }
 
@@ -69,8 +68,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(dtype);
-                return new c.o.RawTensor.pt(applied);
+                return new pt(clo6.Invoke(dtype));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> clo6;
@@ -90,8 +88,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] shape)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(shape);
-                return new c.o.RawTensor.pu(applied);
+                return new pu(clo5.Invoke(shape));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> clo5;
@@ -112,8 +109,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend backend)
             {
-                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(backend);
-                return new c.o.RawTensor.pv(applied);
+                return new pv(clo4.Invoke(backend));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> clo4;
@@ -134,8 +130,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(device);
-                return new c.o.RawTensor.pw(applied);
+                return new pw(clo3.Invoke(device));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> clo3;
@@ -155,8 +150,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(dtype);
-                return new c.o.RawTensor.px(applied);
+                return new px(clo2.Invoke(dtype));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> clo2;
@@ -183,11 +177,10 @@ namespace c.o
                 // The wrapped function is invoked right away rather than held until the last
                 // argument. Any work it does for this argument therefore happens once per call
                 // here, not once per final string.
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> applied = clo1.Invoke(shape);
                 // A new wrapper is made on every call and clo1 is never changed, so one partly
                 // applied object can be invoked again with other arguments without disturbing
                 // results already handed out.
-                return new c.o.RawTensor.py(applied);
+                return new py(clo1.Invoke(shape));
             }
             /// <summary>
             /// Hidden from the debugger view, which keeps the deep nesting out of watch windows.
@@ -239,8 +232,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string> applied = clo7.Invoke(device);
-                return new c.o.RawTensor.qa(applied);
+                return new qa(clo7.Invoke(device));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> clo7;
@@ -259,8 +251,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>> applied = clo6.Invoke(dtype);
-                return new c.o.RawTensor.qb(applied);
+                return new qb(clo6.Invoke(dtype));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> clo6;
@@ -280,8 +271,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> Invoke(int[] shape)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>> applied = clo5.Invoke(shape);
-                return new c.o.RawTensor.qc(applied);
+                return new qc(clo5.Invoke(shape));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> clo5;
@@ -300,8 +290,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> Invoke(DiffSharp.Backend backend)
             {
-                Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>> applied = clo4.Invoke(backend);
-                return new c.o.RawTensor.qd(applied);
+                return new qd(clo4.Invoke(backend));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> clo4;
@@ -320,8 +309,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> Invoke(DiffSharp.Device device)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>> applied = clo3.Invoke(device);
-                return new c.o.RawTensor.qe(applied);
+                return new qe(clo3.Invoke(device));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> clo3;
@@ -343,8 +331,7 @@ namespace c.o
             /// </summary>
             public override Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> Invoke(DiffSharp.Dtype dtype)
             {
-                Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>> applied = clo2.Invoke(dtype);
-                return new c.o.RawTensor.qf(applied);
+                return new qf(clo2.Invoke(dtype));
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, Microsoft.FSharp.Core.FSharpFunc<int[], Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Dtype, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Device, Microsoft.FSharp.Core.FSharpFunc<DiffSharp.Backend, string>>>>>>> clo2;

@@ -42,8 +42,7 @@ namespace c.o
             }
             public override FSharpFunc<Backend, string> Invoke(Device device)
             {
-                FSharpFunc<Backend, string> a = clo7.Invoke(device);
-                return new RawTensor.sq(a);
+                return new sq(clo7.Invoke(device));
             }
         }
 
@@ -62,8 +61,7 @@ namespace c.o
             }
             public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(dtype);
-                return new RawTensor.sr(a);
+                return new sr(clo6.Invoke(dtype));
             }
         }
 
@@ -90,8 +88,7 @@ namespace c.o
             /// </summary>
             public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] shape)
             {
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(shape);
-                return new RawTensor.ss(a);
+                return new ss(clo5.Invoke(shape));
             }
         }
 
@@ -119,8 +116,7 @@ namespace c.o
             }
             public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend backend)
             {
-                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(backend);
-                return new RawTensor.st(a);
+                return new st(clo4.Invoke(backend));
             }
         }
 
@@ -139,8 +135,7 @@ namespace c.o
             }
             public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device device)
             {
-                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(device);
-                return new RawTensor.su(a);
+                return new su(clo3.Invoke(device));
             }
         }
 
@@ -159,8 +154,7 @@ namespace c.o
             }
             public override FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(dtype);
-                return new RawTensor.sv(a);
+                return new sv(clo2.Invoke(dtype));
             }
         }
 
@@ -185,8 +179,7 @@ namespace c.o
             {
                 // Applying the shape here only narrows the wrapped function. The string is not
                 // built until the last Backend is supplied.
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> a = clo1.Invoke(shape);
-                return new RawTensor.sw(a);
+                return new sw(clo1.Invoke(shape));
             }
         }
 
@@ -426,8 +419,7 @@ namespace c.o
             }
             public override FSharpFunc<Backend, string> Invoke(Device device)
             {
-                FSharpFunc<Backend, string> a = clo7.Invoke(device);
-                return new RawTensor.th(a);
+                return new th(clo7.Invoke(device));
             }
         }
 
@@ -446,8 +438,7 @@ namespace c.o
             }
             public override FSharpFunc<Device, FSharpFunc<Backend, string>> Invoke(Dtype dtype)
             {
-                FSharpFunc<Device, FSharpFunc<Backend, string>> a = clo6.Invoke(dtype);
-                return new RawTensor.ti(a);
+                return new ti(clo6.Invoke(dtype));
             }
         }
 
@@ -466,8 +457,7 @@ namespace c.o
             }
             public override FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> Invoke(int[] shape)
             {
-                FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>> a = clo5.Invoke(shape);
-                return new RawTensor.tj(a);
+                return new tj(clo5.Invoke(shape));
             }
         }
 
@@ -486,8 +476,7 @@ namespace c.o
             }
             public override FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> Invoke(Backend backend)
             {
-                FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>> a = clo4.Invoke(backend);
-                return new RawTensor.tk(a);
+                return new tk(clo4.Invoke(backend));
             }
         }
 
@@ -506,8 +495,7 @@ namespace c.o
             }
             public override FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> Invoke(Device device)
             {
-                FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>> a = clo3.Invoke(device);
-                return new RawTensor.tl(a);
+                return new tl(clo3.Invoke(device));
             }
         }
 
@@ -530,8 +518,7 @@ namespace c.o
             {
                 // The wrapper type changes at every step to match the one fewer argument that
                 // remains. Reordering these links would break the typed nesting.
-                FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>> a = clo2.Invoke(dtype);
-                return new RawTensor.tm(a);
+                return new tm(clo2.Invoke(dtype));
             }
         }
     }
