@@ -145,7 +145,7 @@ namespace c.o
         [Serializable]
         internal sealed class sw : FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>>
         {
-            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> clo2;
             [DebuggerNonUserCode]
             internal sw(FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>> clo2)
@@ -168,7 +168,7 @@ namespace c.o
         [Serializable]
         internal sealed class sx : FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>>>
         {
-            [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>>> clo1;
             [DebuggerNonUserCode]
             internal sx(FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, FSharpFunc<int[], FSharpFunc<Dtype, FSharpFunc<Device, FSharpFunc<Backend, string>>>>>>>> clo1)
